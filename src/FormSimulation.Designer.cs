@@ -34,6 +34,8 @@ namespace Tez
             this._demand1Mean = new System.Windows.Forms.TextBox();
             this.label6 = new System.Windows.Forms.Label();
             this.buttonStartSimulation = new System.Windows.Forms.Button();
+            this.buttonShowResults = new System.Windows.Forms.Button();
+            this.buttonShowResultsVMI = new System.Windows.Forms.Button();
             this.tabCustomer = new System.Windows.Forms.TabPage();
             this.label76 = new System.Windows.Forms.Label();
             this.label75 = new System.Windows.Forms.Label();
@@ -228,6 +230,8 @@ namespace Tez
             this.tabGeneral.Controls.Add(this._demand1Mean);
             this.tabGeneral.Controls.Add(this.label6);
             this.tabGeneral.Controls.Add(this.buttonStartSimulation);
+            this.tabGeneral.Controls.Add(this.buttonShowResults);
+            this.tabGeneral.Controls.Add(this.buttonShowResultsVMI);
             this.tabGeneral.Location = new System.Drawing.Point(4, 22);
             this.tabGeneral.Name = "tabGeneral";
             this.tabGeneral.Padding = new System.Windows.Forms.Padding(3);
@@ -381,6 +385,26 @@ namespace Tez
             this.buttonStartSimulation.Text = "Start Simulation";
             this.buttonStartSimulation.UseVisualStyleBackColor = true;
             this.buttonStartSimulation.Click += new System.EventHandler(this.buttonStartSimulation_Click);
+            // 
+            // buttonShowResults
+            // 
+            this.buttonShowResults.Location = new System.Drawing.Point(800, 27);
+            this.buttonShowResults.Name = "buttonShowResults";
+            this.buttonShowResults.Size = new System.Drawing.Size(80, 48);
+            this.buttonShowResults.TabIndex = 35;
+            this.buttonShowResults.Text = "Show Results RMI";
+            this.buttonShowResults.UseVisualStyleBackColor = true;
+            this.buttonShowResults.Click += new System.EventHandler(this.buttonShowResults_Click);
+            // 
+            // buttonShowResultsVMI
+            // 
+            this.buttonShowResultsVMI.Location = new System.Drawing.Point(886, 27);
+            this.buttonShowResultsVMI.Name = "buttonShowResultsVMI";
+            this.buttonShowResultsVMI.Size = new System.Drawing.Size(80, 48);
+            this.buttonShowResultsVMI.TabIndex = 36;
+            this.buttonShowResultsVMI.Text = "Show Results VMI";
+            this.buttonShowResultsVMI.UseVisualStyleBackColor = true;
+            this.buttonShowResultsVMI.Click += new System.EventHandler(this.buttonShowResultsVMI_Click);
             // 
             // tabCustomer
             // 
@@ -1875,6 +1899,8 @@ namespace Tez
         private System.Windows.Forms.TextBox _retailerItem1Price;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Button buttonStartSimulation;
+        private System.Windows.Forms.Button buttonShowResults;
+        private System.Windows.Forms.Button buttonShowResultsVMI;
         private System.Windows.Forms.TextBox _supplier3Price;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.TextBox _supplier2Price;

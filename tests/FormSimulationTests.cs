@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using Xunit;
 using static Tez.Tests.TestSupport;
 
@@ -37,6 +38,28 @@ namespace Tez.Tests
                 + "retailer.inventory2: 88 (order: 0  demand2: 4)\r\n"
                 + "retailer.inventory3: 91 (order: 0  demand3: 3)\r\n", vmi);
             Assert.Contains("satisfied3: 3 quit3: 0 wait3: 0 replace3: 0\r\n", vmi);
+        }
+
+        [Fact]
+        public void ShowResultsButtonsBringBackClosedResultsWindows()
+        {
+            var form = NewSimulation(1);
+            form.Show();
+            Click(form, "buttonStartSimulation_Click");
+
+            foreach (var pair in new[] { new[] { "formResultsRMI", "buttonShowResults" }, new[] { "formResultsVMI", "buttonShowResultsVMI" } })
+            {
+                var results = Field<Form>(form, pair[0]);
+                string text = Results(form, pair[0]);
+                results.Close();
+                Assert.False(results.Visible);
+
+                Find<Button>(form, pair[1]).PerformClick();
+
+                Assert.True(results.Visible);
+                Assert.Equal(text, Results(form, pair[0]));
+                Assert.Contains("Round 1:", text);
+            }
         }
     }
 }
