@@ -94,5 +94,15 @@ namespace Tez.Tests
         {
             return Field<Form>(form, resultsForm).Controls["textBoxResults"].Text;
         }
+
+        /// <summary>
+        /// One round's block of a results text.
+        /// </summary>
+        public static string Block(string results, int round)
+        {
+            int start = results.IndexOf("Round " + round + ":");
+            int end = results.IndexOf("Round ", start + 1);
+            return end < 0 ? results.Substring(start) : results.Substring(start, end - start);
+        }
     }
 }
