@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using Xunit;
 using static Tez.Tests.TestSupport;
@@ -14,7 +15,7 @@ namespace Tez.Tests
         public void RoundPlaysOneRoundAndReportsIt()
         {
             var form = new Form1();
-            form.Form1_Load(form, System.EventArgs.Empty);
+            form.Form1_Load(form, EventArgs.Empty);
             Assert.Equal("10", Find<Label>(form, "labelInventory1").Text);
             // Exact demand of 5, 4 and 3 a round; until the first order arrives in round 2 every
             // customer is served from the starting stock of 10.
@@ -22,8 +23,8 @@ namespace Tez.Tests
             Form1IndependentVariables.demand2Stdev = 0;
             Form1IndependentVariables.demand3Stdev = 0;
 
-            form.button1_Click(form, System.EventArgs.Empty);
-            form.button1_Click(form, System.EventArgs.Empty);
+            form.button1_Click(form, EventArgs.Empty);
+            form.button1_Click(form, EventArgs.Empty);
 
             Assert.Equal("2", Find<Label>(form, "labelCurrentRoundForm1").Text);
             Assert.Equal("0", Find<Label>(form, "labelInventory1").Text);
@@ -37,7 +38,7 @@ namespace Tez.Tests
 
             for (int round = 2; round < 7; round++)
             {
-                form.button1_Click(form, System.EventArgs.Empty);
+                form.button1_Click(form, EventArgs.Empty);
             }
 
             Assert.Equal("7", Find<Label>(form, "labelCurrentRoundForm1").Text);

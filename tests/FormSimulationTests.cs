@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using Xunit;
 using static Tez.Tests.TestSupport;
@@ -170,7 +171,7 @@ namespace Tez.Tests
         /// </summary>
         static string[] CustomerChoices(string quit, string wait, string change, params string[] inputs)
         {
-            var boxes = new System.Collections.Generic.List<string>
+            var boxes = new List<string>
             {
                 "_retailerItem1Inventory", "0", "_retailerItem2Inventory", "0", "_retailerItem3Inventory", "0",
             };
