@@ -398,7 +398,7 @@ namespace Tez
             // 
             // buttonShowResultsVMI
             // 
-            this.buttonShowResultsVMI.Location = new System.Drawing.Point(886, 27);
+            this.buttonShowResultsVMI.Location = new System.Drawing.Point(800, 81);
             this.buttonShowResultsVMI.Name = "buttonShowResultsVMI";
             this.buttonShowResultsVMI.Size = new System.Drawing.Size(80, 48);
             this.buttonShowResultsVMI.TabIndex = 36;
