@@ -17,13 +17,17 @@ namespace Tez
         private void textBoxResults_TextChanged(object sender, EventArgs e) { }
 
         /// <summary>
-        /// Hiding and cancelling the close keeps this form alive, so its results stay in place and
-        /// the same instance can be shown again.
+        /// Hiding and cancelling the user's close keeps this form alive, so its results stay in
+        /// place and the same instance can be shown again. Other closes, such as an application
+        /// exit, go on.
         /// </summary>
-        private void FormResultsNVMI_Closing(object sender, System.ComponentModel.CancelEventArgs e)
+        private void FormResultsNVMI_Closing(object sender, FormClosingEventArgs e)
         {
-            this.Hide();
-            e.Cancel = true;
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                this.Hide();
+                e.Cancel = true;
+            }
         }
 
         protected override void Dispose(bool disposing)
@@ -61,7 +65,7 @@ namespace Tez
             this.Controls.Add(textBoxResults);
             this.Name = "FormResultsRMI";
             this.Text = "FormResults RMI";
-            this.Closing += new System.ComponentModel.CancelEventHandler(this.FormResultsNVMI_Closing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormResultsNVMI_Closing);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

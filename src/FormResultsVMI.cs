@@ -17,13 +17,17 @@ namespace Tez
         private void textBoxResults_TextChanged(object sender, EventArgs e) { }
 
         /// <summary>
-        /// Closing is cancelled after hiding, so the window keeps its instance and its text, and it
-        /// can be shown again instead of being disposed.
+        /// A user's close is cancelled after hiding, so the window keeps its instance and its text,
+        /// and it can be shown again instead of being disposed. Other closes, such as an application
+        /// exit, are let through.
         /// </summary>
-        private void FormResultsNVMI_Closing(object sender, System.ComponentModel.CancelEventArgs e)
+        private void FormResultsNVMI_Closing(object sender, FormClosingEventArgs e)
         {
-            this.Hide();
-            e.Cancel = true;
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                this.Hide();
+                e.Cancel = true;
+            }
         }
 
         protected override void Dispose(bool disposing)
@@ -61,7 +65,7 @@ namespace Tez
             this.Controls.Add(textBoxResults);
             this.Name = "FormResultsVMI";
             this.Text = "FormResults VMI";
-            this.Closing += new System.ComponentModel.CancelEventHandler(this.FormResultsNVMI_Closing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormResultsNVMI_Closing);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Windows.Forms;
 using Xunit;
 using static Tez.Tests.TestSupport;
@@ -62,6 +63,15 @@ namespace Tez.Tests
                 Assert.Equal(text, Results(form, pair[0]));
                 Assert.Contains("Round 1:", text);
             }
+
+            // An application exit closes the results windows, shown or hidden, instead of being
+            // cancelled by them.
+            Field<Form>(form, "formResultsVMI").Close();
+            var exit = new CancelEventArgs();
+            Application.Exit(exit);
+            Assert.False(exit.Cancel);
+            Assert.True(Field<Form>(form, "formResultsRMI").IsDisposed);
+            Assert.True(Field<Form>(form, "formResultsVMI").IsDisposed);
         }
 
         [Fact]
