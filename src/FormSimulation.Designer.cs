@@ -483,7 +483,7 @@ namespace Tez
             this.segment3.Controls.Add(this._probabilityCustomerType3Change23);
             this.segment3.Controls.Add(this.label72);
             this.segment3.Controls.Add(this._probabilityCustomerType3Change31);
-            this.segment3.Controls.Add(this._probabilityCustomerType2Change32);
+            this.segment3.Controls.Add(this._probabilityCustomerType3Change32);
             this.segment3.Controls.Add(this.label41);
             this.segment3.Controls.Add(this._probabilityCustomerType3Wait_Copy2);
             this.segment3.Controls.Add(this.label42);
@@ -701,7 +701,7 @@ namespace Tez
             this.segment2.Controls.Add(this._probabilityCustomerType2Change21);
             this.segment2.Controls.Add(this._probabilityCustomerType2Change23);
             this.segment2.Controls.Add(this._probabilityCustomerType2Change31);
-            this.segment2.Controls.Add(this._probabilityCustomerType3Change32);
+            this.segment2.Controls.Add(this._probabilityCustomerType2Change32);
             this.segment2.Controls.Add(this._probabilityCustomerType2Wait_Copy1);
             this.segment2.Controls.Add(this._probabilityCustomerType2Wait_Copy2);
             this.segment2.Controls.Add(this._probabilityCustomerType2Quit_Copy1);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using static Tez.Tests.TestSupport;
@@ -72,6 +73,29 @@ namespace Tez.Tests
             Assert.False(exit.Cancel);
             Assert.True(Field<Form>(form, "formResultsRMI").IsDisposed);
             Assert.True(Field<Form>(form, "formResultsVMI").IsDisposed);
+        }
+
+        [Fact]
+        public void EachSegmentMatrixFeedsItsOwnSegment()
+        {
+            var form = NewSimulation(1);
+            for (int segment = 1; segment <= 3; segment++)
+            {
+                foreach (TextBox box in Find<GroupBox>(form, "segment" + segment).Controls.OfType<TextBox>())
+                {
+                    box.Text = "0." + segment;
+                }
+            }
+
+            Click(form, "buttonStartSimulation_Click");
+
+            for (int segment = 1; segment <= 3; segment++)
+            {
+                foreach (string pair in new[] { "12", "13", "21", "23", "31", "32" })
+                {
+                    Assert.Equal(segment / 10.0, (double)typeof(IndependentVariables).GetField("probabilityCustomerType" + segment + "Change" + pair).GetValue(null));
+                }
+            }
         }
 
         [Fact]
