@@ -18,7 +18,7 @@ namespace Tez
             {
                 // This is the Box–Muller transform, using only the cosine half. For example, u1 =
                 // e^-2 gives radius 2 and u2 = 0 gives cos 1, so the result is mean + 2 stdDev.
-                double u1 = rnd.NextDouble();
+                double u1 = 1.0 - rnd.NextDouble();
                 double u2 = rnd.NextDouble();
 
                 var radius = Math.Sqrt(-2 * Math.Log(u1, Math.E));

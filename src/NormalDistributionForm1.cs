@@ -12,7 +12,7 @@ namespace Tez
          */
         public static double GenerateRandomNumber(double mean, double sd)
         {
-            double u1 = rand.NextDouble();
+            double u1 = 1.0 - rand.NextDouble();
             double u2 = rand.NextDouble();
 
             double z = Math.Sqrt(-2.0 * Math.Log(u1, Math.E)) * Math.Cos(2.0 * Math.PI * u2);
