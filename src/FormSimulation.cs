@@ -32,10 +32,10 @@ namespace Tez
 
         private void setTabSize()
         {
-            // Uses the form's outer size, frame included, so the tab control extends past the
-            // client area. The designer sets 1056×524 outer against 1040×486 client.
-            tabMain.Width = this.Width;
-            tabMain.Height = this.Height;
+            // Uses the client area, not the outer size with its frame, so the tab control's right
+            // and bottom edges stay in view. The designer sets 1056×524 outer against 1040×486 client.
+            tabMain.Width = this.ClientSize.Width;
+            tabMain.Height = this.ClientSize.Height;
         }
 
 
