@@ -19,9 +19,9 @@ namespace Tez
         {
             // Weights are normalised by their sum, so they need not add up to 1; e.g. 2 and 6
             // become 0.25 and 0.75, and a draw of 0.3 picks case2.
-            double numerator = prob1 + prob2;
-            prob1 = prob1 / numerator;
-            prob2 = prob2 / numerator;
+            double sum = prob1 + prob2;
+            prob1 = prob1 / sum;
+            prob2 = prob2 / sum;
 
             double value = random.NextDouble();
             // 0 is returned when no interval matches, such as when all weights are zero and the
@@ -53,10 +53,10 @@ namespace Tez
         {
             // The draw falls into consecutive intervals of the normalised weights; e.g. weights 1,
             // 1 and 2 give [0, 0.25), [0.25, 0.5) and [0.5, 1).
-            double numerator = prob1 + prob2 + prob3;
-            prob1 = prob1 / numerator;
-            prob2 = prob2 / numerator;
-            prob3 = prob3 / numerator;
+            double sum = prob1 + prob2 + prob3;
+            prob1 = prob1 / sum;
+            prob2 = prob2 / sum;
+            prob3 = prob3 / sum;
 
             double value = random.NextDouble();
             int toBeReturned = 0;
@@ -91,11 +91,11 @@ namespace Tez
         public static int calculateCase(int case1, double prob1, int case2, double prob2, int case3, double prob3,int case4,double prob4)
         {
             // A zero weight gives an empty interval, so that case is never picked.
-            double numerator = prob1 + prob2 + prob3 +prob4;
-            prob1 = prob1 / numerator;
-            prob2 = prob2 / numerator;
-            prob3 = prob3 / numerator;
-            prob4 = prob4 / numerator;
+            double sum = prob1 + prob2 + prob3 +prob4;
+            prob1 = prob1 / sum;
+            prob2 = prob2 / sum;
+            prob3 = prob3 / sum;
+            prob4 = prob4 / sum;
 
             double value = random.NextDouble();
             int toBeReturned = 0;
