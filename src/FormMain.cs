@@ -71,15 +71,14 @@ namespace Tez
             this.mainMenu.MenuItems.Add(menuFile);
             this.mainMenu.MenuItems.Add(menuHelp);
 
-            // menuFilePrint holds the New Simulation entry and is wired to MenuFileNewClick below.
-            var menuFilePrint = new MenuItem("New Simulation");
+            var menuFileNew = new MenuItem("New Simulation");
             var menuFileExit = new MenuItem("Exit");
             var menuHelpAbout = new MenuItem("About");
-            menuFile.MenuItems.Add(menuFilePrint);
+            menuFile.MenuItems.Add(menuFileNew);
             menuFile.MenuItems.Add(menuFileExit);
             menuHelp.MenuItems.Add(menuHelpAbout);
 
-            menuFilePrint.Click += new EventHandler(this.MenuFileNewClick);
+            menuFileNew.Click += new EventHandler(this.MenuFileNewClick);
             menuFileExit.Click += new EventHandler(this.MenuFileExitClick);
             menuHelpAbout.Click += new EventHandler(this.MenuHelpAboutClick);
 
