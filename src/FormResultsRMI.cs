@@ -21,7 +21,7 @@ namespace Tez
         /// place and the same instance can be shown again. Other closes, such as an application
         /// exit, go on.
         /// </summary>
-        private void FormResultsNVMI_Closing(object sender, FormClosingEventArgs e)
+        private void FormResultsRMI_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (e.CloseReason == CloseReason.UserClosing)
             {
@@ -65,7 +65,7 @@ namespace Tez
             this.Controls.Add(textBoxResults);
             this.Name = "FormResultsRMI";
             this.Text = "FormResults RMI";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormResultsNVMI_Closing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormResultsRMI_FormClosing);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

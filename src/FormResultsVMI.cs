@@ -21,7 +21,7 @@ namespace Tez
         /// and it can be shown again instead of being disposed. Other closes, such as an application
         /// exit, are let through.
         /// </summary>
-        private void FormResultsNVMI_Closing(object sender, FormClosingEventArgs e)
+        private void FormResultsVMI_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (e.CloseReason == CloseReason.UserClosing)
             {
@@ -65,7 +65,7 @@ namespace Tez
             this.Controls.Add(textBoxResults);
             this.Name = "FormResultsVMI";
             this.Text = "FormResults VMI";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormResultsNVMI_Closing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormResultsVMI_FormClosing);
             this.ResumeLayout(false);
             this.PerformLayout();
         }
