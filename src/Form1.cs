@@ -565,29 +565,29 @@ namespace Tez
             Form1IndependentVariables.previousDemand3.RemoveAt(0);
             Form1IndependentVariables.previousDemand3.Add(item3part);
 
-            int random1 = 0;
-            int random2 = 0;
-            int random3 = 0;
+            int backlog1 = 0;
+            int backlog2 = 0;
+            int backlog3 = 0;
 
-            // random1 keeps the number of returning item1 customers so they can be built
+            // backlog1 keeps the number of returning item1 customers so they can be built
             // separately below. The backlog is zeroed so each returning customer is counted only
             // once.
             if (retailer.backloggedDemand1 > 0)
             {
                 item1part += retailer.backloggedDemand1;
-                random1 = retailer.backloggedDemand1;
+                backlog1 = retailer.backloggedDemand1;
                 retailer.backloggedDemand1 = 0;
             }
             if (retailer.backloggedDemand2 > 0)
             {
                 item2part += retailer.backloggedDemand2;
-                random2 = retailer.backloggedDemand2;
+                backlog2 = retailer.backloggedDemand2;
                 retailer.backloggedDemand2 = 0;
             }
             if (retailer.backloggedDemand3 > 0)
             {
                 item3part += retailer.backloggedDemand3;
-                random3 = retailer.backloggedDemand3;
+                backlog3 = retailer.backloggedDemand3;
                 retailer.backloggedDemand3 = 0;
             }
 
@@ -598,35 +598,35 @@ namespace Tez
 
             // The customers array is laid out in blocks: new item1 customers, then returning item1
             // customers (built with true), then the same for item2 and item3. Example: item1part 7
-            // with random1 2 gives indices 0-4 new and 5-6 returning.
-            for (int i = 0; i < (item1part - random1); i++)
+            // with backlog1 2 gives indices 0-4 new and 5-6 returning.
+            for (int i = 0; i < (item1part - backlog1); i++)
             {
                 customers[i] = new CustomerForm1(false);
                 customers[i].item = 1;
             }
-            for (int i = item1part - random1; i < item1part; i++)
+            for (int i = item1part - backlog1; i < item1part; i++)
             {
                 customers[i] = new CustomerForm1(true);
                 customers[i].item = 1;
             }
 
-            for (int i = item1part; i < item1part + item2part - random2; i++)
+            for (int i = item1part; i < item1part + item2part - backlog2; i++)
             {
                 customers[i] = new CustomerForm1(false);
                 customers[i].item = 2;
             }
-            for (int i = item1part + item2part - random2; i < item1part + item2part; i++)
+            for (int i = item1part + item2part - backlog2; i < item1part + item2part; i++)
             {
                 customers[i] = new CustomerForm1(true);
                 customers[i].item = 2;
             }
 
-            for (int i = item1part + item2part; i < totalCustomersInRound - random3; i++)
+            for (int i = item1part + item2part; i < totalCustomersInRound - backlog3; i++)
             {
                 customers[i] = new CustomerForm1(false);
                 customers[i].item = 3;
             }
-            for (int i = totalCustomersInRound - random3; i < totalCustomersInRound; i++)
+            for (int i = totalCustomersInRound - backlog3; i < totalCustomersInRound; i++)
             {
                 customers[i] = new CustomerForm1(true);
                 customers[i].item = 3;
@@ -817,7 +817,7 @@ namespace Tez
             }
             // The header shows the round just played, since the counter is raised only at the end.
             text += "\nround " + labelCurrentRoundForm1.Text.ToString() + ":\n";
-            text += "demand1: " + item1part + "(" + random1.ToString() + ") -- demand2: " + item2part + "(" + random2.ToString() + ") -- demand3: " + item3part + "(" + random3.ToString() + ")\n";
+            text += "demand1: " + item1part + "(" + backlog1.ToString() + ") -- demand2: " + item2part + "(" + backlog2.ToString() + ") -- demand3: " + item3part + "(" + backlog3.ToString() + ")\n";
             text += "backlogged demand: ";
             for (int i = 0; i < retailer.backloggedDemandLag.Count; i++)
             {
