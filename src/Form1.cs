@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -37,21 +36,21 @@ namespace Tez
         /// </summary>
         public ItemForm1 getItemByType(int type)
         {
-            ItemForm1 a = new ItemForm1(0, 0, 0);
+            ItemForm1 item = new ItemForm1(0, 0, 0);
             if (type == 1)
             {
-                a = item1;
+                item = item1;
             }
             if (type == 2)
             {
-                a = item2;
+                item = item2;
             }
             if (type == 3)
             {
-                a = item3;
+                item = item3;
             }
 
-            return a;
+            return item;
         }
 
         #endregion
@@ -636,9 +635,7 @@ namespace Tez
             // becomes each customer's serving position. The array index stays tied to the block
             // layout above. With no customers the array is empty and the serving loop does not
             // run.
-            var list = Enumerable.Range(1, totalCustomersInRound);
-            var shuffled = list.OrderBy(a => Guid.NewGuid());
-            int[] shuffledIntArray = shuffled.ToArray();
+            int[] shuffledIntArray = Enumerable.Range(1, totalCustomersInRound).OrderBy(a => Guid.NewGuid()).ToArray();
 
 
             for (int i = 0; i < totalCustomersInRound; i++)
@@ -816,7 +813,7 @@ namespace Tez
                 }
             }
             // The header shows the round just played, since the counter is raised only at the end.
-            text += "\nround " + labelCurrentRoundForm1.Text.ToString() + ":\n";
+            text += "\nround " + labelCurrentRoundForm1.Text + ":\n";
             text += "demand1: " + item1part + "(" + backlog1.ToString() + ") -- demand2: " + item2part + "(" + backlog2.ToString() + ") -- demand3: " + item3part + "(" + backlog3.ToString() + ")\n";
             text += "backlogged demand: ";
             for (int i = 0; i < retailer.backloggedDemandLag.Count; i++)

@@ -1,6 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -573,9 +571,7 @@ namespace Tez
             // Gives each customer a distinct position by sorting 1..demands on fresh GUID keys, so
             // items are not served in the array's grouped order. For demands = 4 one possible
             // outcome is 3, 1, 4, 2.
-            IEnumerable<int> numbers = Enumerable.Range(1, demands);
-            IOrderedEnumerable<int> shuffled = numbers.OrderBy(a => Guid.NewGuid());
-            int[] results = shuffled.ToArray();
+            int[] results = Enumerable.Range(1, demands).OrderBy(a => Guid.NewGuid()).ToArray();
             for (i = 0; i < demands; i++)
             {
                 customers[i].order = results[i];
@@ -1032,9 +1028,7 @@ namespace Tez
                 customers[i].originalItem = 3;
             }
 
-            IEnumerable<int> numbers = Enumerable.Range(1, demands);
-            IOrderedEnumerable<int> shuffled = numbers.OrderBy(a => Guid.NewGuid());
-            int[] results = shuffled.ToArray();
+            int[] results = Enumerable.Range(1, demands).OrderBy(a => Guid.NewGuid()).ToArray();
             for (i = 0; i < demands; i++)
             {
                 customers[i].order = results[i];
