@@ -50,7 +50,7 @@ namespace Tez
         /// <summary>
         /// Holds the quantity of the order just placed, for logging.
         /// </summary>
-        int currentDemand;
+        int currentOrder;
 
         double supplier1HoldingCostRMI;
         double supplier2HoldingCostRMI;
@@ -216,7 +216,7 @@ namespace Tez
 
         private void SimulateRMI()
         {
-            currentDemand = 0;
+            currentOrder = 0;
             // Orders go out only in rounds that are multiples of orderFrequency. Rounds start at
             // 1, so a frequency of 2 orders in rounds 2, 4, 6. A frequency of 0 makes % throw
             // DivideByZeroException.
@@ -226,9 +226,9 @@ namespace Tez
                 supplier1OrderingCostRMI += IndependentVariables.supplier1OrderingCost;
 
                 // The code below treats the last entry of orderQuantity as the order just placed.
-                currentDemand = externalSupplier1.order(IndependentVariables.order1Previous);
+                currentOrder = externalSupplier1.order(IndependentVariables.order1Previous);
 
-                LogRMI.logSupplierOrders(currentRound, 1, currentDemand);
+                LogRMI.logSupplierOrders(currentRound, 1, currentOrder);
                 // If manufacturer stock covers the order, all of it ships and is billed. Otherwise
                 // the last entry is cut to the remaining stock, that amount is billed, and stock
                 // is set to 0. Stock of 30 against an order of 50 ships and bills 30.
@@ -250,9 +250,9 @@ namespace Tez
             {
                 supplier2OrderingCostRMI += IndependentVariables.supplier2OrderingCost;
 
-                currentDemand = externalSupplier2.order(IndependentVariables.order2Previous);
+                currentOrder = externalSupplier2.order(IndependentVariables.order2Previous);
 
-                LogRMI.logSupplierOrders(currentRound, 2, currentDemand);
+                LogRMI.logSupplierOrders(currentRound, 2, currentOrder);
                 if (externalSupplier2.inventory >= externalSupplier2.orderQuantity.ElementAt(externalSupplier2.orderQuantity.Count - 1))
                 {
                     externalSupplier2.inventory -= externalSupplier2.orderQuantity.ElementAt(externalSupplier2.orderQuantity.Count - 1);
@@ -271,9 +271,9 @@ namespace Tez
             {
                 supplier3OrderingCostRMI += IndependentVariables.supplier3OrderingCost;
 
-                currentDemand = externalSupplier3.order(IndependentVariables.order3Previous);
+                currentOrder = externalSupplier3.order(IndependentVariables.order3Previous);
 
-                LogRMI.logSupplierOrders(currentRound, 3, currentDemand);
+                LogRMI.logSupplierOrders(currentRound, 3, currentOrder);
                 if (externalSupplier3.inventory >= externalSupplier3.orderQuantity.ElementAt(externalSupplier3.orderQuantity.Count - 1))
                 {
                     externalSupplier3.inventory -= externalSupplier3.orderQuantity.ElementAt(externalSupplier3.orderQuantity.Count - 1);
@@ -340,7 +340,7 @@ namespace Tez
 
 
 
-            currentDemand = 0;
+            currentOrder = 0;
             if (currentRound % supplier1.orderFrequency == 0)
             {
                 retailerOrderingCostRMI += IndependentVariables.retailerOrderingCost;
@@ -350,10 +350,10 @@ namespace Tez
                 IndependentVariables.order1Previous.RemoveAt(0);
 
                 // Retailer orders are sized from the item's demand window.
-                currentDemand = supplier1.order(IndependentVariables.demand1Previous);
-                IndependentVariables.order1Previous.Add(currentDemand);
+                currentOrder = supplier1.order(IndependentVariables.demand1Previous);
+                IndependentVariables.order1Previous.Add(currentOrder);
 
-                LogRMI.logRetailerOrders(currentRound, 1, currentDemand);
+                LogRMI.logRetailerOrders(currentRound, 1, currentOrder);
                 // This is the same fill rule as at the manufacturer level, here capping the
                 // retailer's order at distributor stock.
                 if (supplier1.inventory >= supplier1.orderQuantity.ElementAt(supplier1.orderQuantity.Count - 1))
@@ -382,10 +382,10 @@ namespace Tez
                 retailerOrderingCostRMI += IndependentVariables.retailerOrderingCost;
                 IndependentVariables.order2Previous.RemoveAt(0);
 
-                currentDemand = supplier2.order(IndependentVariables.demand2Previous);
-                IndependentVariables.order2Previous.Add(currentDemand);
+                currentOrder = supplier2.order(IndependentVariables.demand2Previous);
+                IndependentVariables.order2Previous.Add(currentOrder);
 
-                LogRMI.logRetailerOrders(currentRound, 2, currentDemand);
+                LogRMI.logRetailerOrders(currentRound, 2, currentOrder);
                 if (supplier2.inventory >= supplier2.orderQuantity.ElementAt(supplier2.orderQuantity.Count - 1))
                 {
                     supplier2.inventory -= supplier2.orderQuantity.ElementAt(supplier2.orderQuantity.Count - 1);
@@ -410,10 +410,10 @@ namespace Tez
                 retailerOrderingCostRMI += IndependentVariables.retailerOrderingCost;
                 IndependentVariables.order3Previous.RemoveAt(0);
 
-                currentDemand = supplier3.order(IndependentVariables.demand3Previous);
-                IndependentVariables.order3Previous.Add(currentDemand);
+                currentOrder = supplier3.order(IndependentVariables.demand3Previous);
+                IndependentVariables.order3Previous.Add(currentOrder);
 
-                LogRMI.logRetailerOrders(currentRound, 3, currentDemand);
+                LogRMI.logRetailerOrders(currentRound, 3, currentOrder);
                 if (supplier3.inventory >= supplier3.orderQuantity.ElementAt(supplier3.orderQuantity.Count - 1))
                 {
                     supplier3.inventory -= supplier3.orderQuantity.ElementAt(supplier3.orderQuantity.Count - 1);
@@ -581,7 +581,7 @@ namespace Tez
             int newItem;
             int newOriginalItem;
             int oldPosition;
-            bool victim;
+            bool replaced;
             int caseType;
             // Customers are served in position order 1..demands. When demands is 0 the body never
             // runs.
@@ -591,7 +591,7 @@ namespace Tez
                 newItem = 0;
                 oldPosition = 0;
                 newOriginalItem = 0;
-                victim = false;
+                replaced = false;
                 i = 0;
                 // A linear search for the customer holding this position. It always ends because
                 // the positions are a permutation of 1..demands. It leaves the field i one past
@@ -669,7 +669,7 @@ namespace Tez
                         }
                     }
                 }
-                victim = false;
+                replaced = false;
                 LogRMI.logCustomers(currentRound, newItem, caseType);
                 // retailerStockoutCost is indexed by caseType, so every served customer adds an
                 // entry, including case 0 sales. The array needs entries for codes 0 to 4.
@@ -687,26 +687,26 @@ namespace Tez
                         retailer.backloggedDemandLag.Add(IndependentVariables.backlogLag);
                         break;
                     case 3:
-                        // A customer who switches keeps its position. Setting victim steps order
+                        // A customer who switches keeps its position. Setting replaced steps order
                         // back, so the loop's increment serves the same customer again with the
                         // new item. Each pass flags the item asked for, and only unflagged items
                         // are offered as switches, which is what ends the retries.
                         customers[oldPosition].item = Item.getNextItemType(newItem);
-                        victim = true;
+                        replaced = true;
                         break;
                     case 4:
                         customers[oldPosition].item = Item.getNextItemType(newItem);
                         // Code 4 steps two places along getNextItemType from the item that was out
                         // of stock.
                         customers[oldPosition].item = Item.getNextItemType(customers[oldPosition].item);
-                        victim = true;
+                        replaced = true;
                         break;
                 }
-                if (victim)
+                if (replaced)
                 {
                     // Cancels the loop's increment so the same position is served again.
                     order--;
-                    victim = false;
+                    replaced = false;
                 }
             }
 
@@ -749,7 +749,7 @@ namespace Tez
         }
         private void SimulateVMI()
         {
-            currentDemand = 0;
+            currentOrder = 0;
             if (currentRound % externalSupplier1.orderFrequency == 0)
             {
                 // In VMI each manufacturer order also adds retailerOrderingCost to the supplier's
@@ -759,9 +759,9 @@ namespace Tez
 
                 // VMI sizes manufacturer orders from the VMI demand window, not from the retailer
                 // order history used in RMI.
-                currentDemand = externalSupplier1.order(IndependentVariables.demand1PreviousVMI);
+                currentOrder = externalSupplier1.order(IndependentVariables.demand1PreviousVMI);
 
-                LogVMI.logSupplierOrders(currentRound, 1, currentDemand);
+                LogVMI.logSupplierOrders(currentRound, 1, currentOrder);
                 if (externalSupplier1.inventory >= externalSupplier1.orderQuantity.ElementAt(externalSupplier1.orderQuantity.Count - 1))
                 {
                     externalSupplier1.inventory -= externalSupplier1.orderQuantity.ElementAt(externalSupplier1.orderQuantity.Count - 1);
@@ -785,9 +785,9 @@ namespace Tez
                 supplier2OrderingCostVMI += IndependentVariables.supplier2OrderingCost;
                 supplier2OrderingCostVMI += IndependentVariables.retailerOrderingCost;
 
-                currentDemand = externalSupplier2.order(IndependentVariables.demand2PreviousVMI);
+                currentOrder = externalSupplier2.order(IndependentVariables.demand2PreviousVMI);
 
-                LogVMI.logSupplierOrders(currentRound, 2, currentDemand);
+                LogVMI.logSupplierOrders(currentRound, 2, currentOrder);
                 if (externalSupplier2.inventory >= externalSupplier2.orderQuantity.ElementAt(externalSupplier2.orderQuantity.Count - 1))
                 {
                     externalSupplier2.inventory -= externalSupplier2.orderQuantity.ElementAt(externalSupplier2.orderQuantity.Count - 1);
@@ -809,9 +809,9 @@ namespace Tez
                 supplier3OrderingCostVMI += IndependentVariables.supplier3OrderingCost;
                 supplier3OrderingCostVMI += IndependentVariables.retailerOrderingCost;
 
-                currentDemand = externalSupplier3.order(IndependentVariables.demand3PreviousVMI);
+                currentOrder = externalSupplier3.order(IndependentVariables.demand3PreviousVMI);
 
-                LogVMI.logSupplierOrders(currentRound, 3, currentDemand);
+                LogVMI.logSupplierOrders(currentRound, 3, currentOrder);
                 if (externalSupplier3.inventory >= externalSupplier3.orderQuantity.ElementAt(externalSupplier3.orderQuantity.Count - 1))
                 {
                     externalSupplier3.inventory -= externalSupplier3.orderQuantity.ElementAt(externalSupplier3.orderQuantity.Count - 1);
@@ -837,11 +837,9 @@ namespace Tez
                     // the entry is removed below.
                     supplier1.inventory += externalSupplier1.orderQuantity.ElementAt(i);
 
-                    currentDemand = 0;
+                    currentOrder = supplier1.order(externalSupplier1.orderQuantity.ElementAt(i));
 
-                    currentDemand = supplier1.order(externalSupplier1.orderQuantity.ElementAt(i));
-
-                    LogVMI.logRetailerOrders(currentRound, 1, currentDemand);
+                    LogVMI.logRetailerOrders(currentRound, 1, currentOrder);
 
                     // The net change in distributor stock is the arrival minus the quantity
                     // order() left as the last entry.
@@ -856,11 +854,9 @@ namespace Tez
                 {
                     supplier2.inventory += externalSupplier2.orderQuantity.ElementAt(i);
 
-                    currentDemand = 0;
+                    currentOrder = supplier2.order(externalSupplier2.orderQuantity.ElementAt(i));
 
-                    currentDemand = supplier2.order(externalSupplier2.orderQuantity.ElementAt(i));
-
-                    LogVMI.logRetailerOrders(currentRound, 2, currentDemand);
+                    LogVMI.logRetailerOrders(currentRound, 2, currentOrder);
 
                     supplier2.inventory -= supplier2.orderQuantity.ElementAt(supplier2.orderQuantity.Count - 1);
                     externalSupplier2.orderLeadTime.RemoveAt(i);
@@ -873,11 +869,9 @@ namespace Tez
                 {
                     supplier3.inventory += externalSupplier3.orderQuantity.ElementAt(i);
 
-                    currentDemand = 0;
+                    currentOrder = supplier3.order(externalSupplier3.orderQuantity.ElementAt(i));
 
-                    currentDemand = supplier3.order(externalSupplier3.orderQuantity.ElementAt(i));
-
-                    LogVMI.logRetailerOrders(currentRound, 3, currentDemand);
+                    LogVMI.logRetailerOrders(currentRound, 3, currentOrder);
 
                     supplier3.inventory -= supplier3.orderQuantity.ElementAt(supplier3.orderQuantity.Count - 1);
                     externalSupplier3.orderLeadTime.RemoveAt(i);
@@ -1038,7 +1032,7 @@ namespace Tez
             int newItem;
             int newOriginalItem;
             int oldPosition;
-            bool victim;
+            bool replaced;
             int caseType;
 
 
@@ -1048,7 +1042,7 @@ namespace Tez
                 newItem = 0;
                 oldPosition = 0;
                 newOriginalItem = 0;
-                victim = false;
+                replaced = false;
                 i = 0;
                 while (!foundit)
                 {
@@ -1108,7 +1102,7 @@ namespace Tez
                         }
                     }
                 }
-                victim = false;
+                replaced = false;
                 LogVMI.logCustomers(currentRound, newItem, caseType);
                 retailerStockoutCostVMI += IndependentVariables.retailerStockoutCost[caseType];
                 switch (caseType)
@@ -1123,18 +1117,18 @@ namespace Tez
                         break;
                     case 3:
                         customers[oldPosition].item = Item.getNextItemType(newItem);
-                        victim = true;
+                        replaced = true;
                         break;
                     case 4:
                         customers[oldPosition].item = Item.getNextItemType(newItem);
                         customers[oldPosition].item = Item.getNextItemType(customers[oldPosition].item);
-                        victim = true;
+                        replaced = true;
                         break;
                 }
-                if (victim)
+                if (replaced)
                 {
                     order--;
-                    victim = false;
+                    replaced = false;
                 }
             }
 
