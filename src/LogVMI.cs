@@ -1,3 +1,5 @@
+using ValnoTix_Simulation_RNG_Impl_1;
+
 namespace Tez
 {
     public class LogVMI
@@ -40,9 +42,9 @@ namespace Tez
         {
             // The third dimension has only four slots, 0 to 3, so status 4 is counted together
             // with status 3 instead of falling out of range.
-            if (status == 4)
+            if (status == (int)CustomerAction.REPLACEDOUBLENEXT)
             {
-                status = 3;
+                status = (int)CustomerAction.REPLACENEXT;
             }
             masterCustomerLog[round, type, status]++;
         }
